@@ -1,0 +1,26 @@
+using System.Text.Json;
+using Microsoft.AspNetCore.Mvc;
+using Telratro.LeilaoOnline.WebApp.Models;
+
+namespace Telratro.LeilaoOnline.WebApp.Controllers
+{
+    public class HomeController : Controller
+    {
+        private readonly IWebHostEnvironment _env;
+
+        public HomeController(IWebHostEnvironment env)
+        {
+            _env = env;
+        }
+
+        private List<T> Ler<T>(string arquivo) =>
+            JsonSerializer.Deserialize<List<T>>(System.IO.File.ReadAllText(Path.Combine(_env.ContentRootPath, "Data", arquivo)));
+
+        public IActionResult Detalhes(int id)
+        {
+            var leilao = Ler<LeilaoViewModel>("leiloes.json").FirstOrDefault(l => l.Id == id);
+            if (leilao == null) return NotFound();
+            return View(leilao);
+        }
+    }
+}

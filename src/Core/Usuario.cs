@@ -1,0 +1,7 @@
+namespace Telratro.LeilaoOnline.Core
+{
+    public class Usuario
+    {
+        public int Id { get; set; }
+    }
+}
