@@ -1,5 +1,7 @@
 using System.Text.Json;
 using Microsoft.AspNetCore.Mvc;
+using Telratro.LeilaoOnline.Core;
+using Telratro.LeilaoOnline.WebApp.Extensions;
 using Telratro.LeilaoOnline.WebApp.Models;
 
 namespace Telratro.LeilaoOnline.WebApp.Controllers
@@ -21,6 +23,14 @@ namespace Telratro.LeilaoOnline.WebApp.Controllers
             var leilao = Ler<LeilaoViewModel>("leiloes.json").FirstOrDefault(l => l.Id == id);
             if (leilao == null) return NotFound();
             return View(leilao);
+        }
+
+        // Plain stand-in for a sign-in: no password, the user is picked by id from usuarios.json.
+        public IActionResult Login(int id, string returnUrl)
+        {
+            var usuario = Ler<Usuario>("usuarios.json").FirstOrDefault(u => u.Id == id);
+            if (usuario != null) HttpContext.Session.Set("usuarioLogado", usuario);
+            return LocalRedirect(returnUrl);
         }
     }
 }

@@ -4,6 +4,9 @@ namespace Telratro.LeilaoOnline.WebApp.Extensions
 {
     public static class SessionExtensions
     {
+        public static void Set<T>(this ISession session, string key, T value) =>
+            session.SetString(key, JsonSerializer.Serialize(value));
+
         public static T Get<T>(this ISession session, string key)
         {
             var valor = session.GetString(key);

@@ -35,5 +35,22 @@ namespace Telratro.LeilaoOnline.WebApp.Tests
 
             Assert.Equal(HttpStatusCode.NotFound, resposta.StatusCode);
         }
+
+        [Fact]
+        public async Task UsuarioLogadoApareceNaParteDoEstado()
+        {
+            var pagina = await _factory.CreateClient().GetStringAsync("/Home/Login/2?returnUrl=/Home/Detalhes/2");
+
+            Assert.Contains("<p class=\"usuario\">Pedro Souza</p>", pagina);
+        }
+
+        [Fact]
+        public async Task LoginComIdSemUsuarioDeixaAPaginaDoVisitante()
+        {
+            var pagina = await _factory.CreateClient().GetStringAsync("/Home/Login/99?returnUrl=/Home/Detalhes/2");
+
+            Assert.Contains("Leilão em pregão", pagina);
+            Assert.DoesNotContain("class=\"usuario\"", pagina);
+        }
     }
 }
